@@ -44,4 +44,6 @@ public class KameraBild : MonoBehaviour
         rect.localScale = new Vector3(-2, 2, 1);
         imgCam.texture = webCamTexture;
     }
+
+    void OnDestroy() => webCamTexture.Stop();
 }

@@ -11,4 +11,6 @@ public class PlayWebCam1 : MonoBehaviour {
       renderer.material.mainTexture = _webcamtex;
       _webcamtex.Play();
    }    
+
+    private void OnDestroy() => _webcamtex.Stop();
 }
